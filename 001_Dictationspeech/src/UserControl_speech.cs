@@ -2,7 +2,6 @@ namespace Dictation_speech
 {
   using System;
   using System.Collections.ObjectModel;
-  using System.Runtime.Intrinsics.X86;
   using System.Threading.Tasks;
   using System.Windows.Forms;
 

@@ -14,7 +14,6 @@ using System.Resources;
 using System.Runtime.InteropServices;
 using System.Security.Cryptography;
 using System.Security.Policy;
-using System.Speech.Recognition;
 using System.Text;
 using System.Threading.Tasks;
 using System.Windows.Forms;

@@ -1,9 +1,6 @@
 using System.Runtime.InteropServices;
 using Dictation_Test.Properties;
 using System.Drawing.Text;
-using System.Net.Http.Json;
-using System.Text.Json.Nodes;
-using System.Text.Json;
 using System.Net.NetworkInformation;
 using System.Net.Mail;
 using System.Runtime.CompilerServices;
@@ -186,7 +183,7 @@ namespace WinFormsApp1
             Send_keys = Settings.Default.SK;
             if (Send_keys)
             {
-                SKtoolStripMenuItem.BackColor=Color.LightPink;
+                SKtoolStripMenuItem.BackColor=Color.LightGreen;
             }
             SendKeys_speed = Settings.Default.SendKeys_speed;
             Always_low = Settings.Default.always_low;
