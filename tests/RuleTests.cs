@@ -1,0 +1,121 @@
+using System;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using WinFormsApp1;
+using Xunit;
+using static Tests.Ui;
+
+namespace Tests
+{
+    /// <summary>The rules the jobs rest on: sentence ends, the first letter, configuration files, reading.</summary>
+    public class RuleTests
+    {
+        private static readonly string Configuration = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments), "SP_data", "Dictation Box", "DictationBoxConfiguration.txt");
+
+        [Theory]
+        [InlineData("It ends.", true)]
+        [InlineData("It ends.   ", true)]
+        [InlineData("Does it?", true)]
+        [InlineData("It does!", true)]
+        [InlineData("a line\n", true)]
+        [InlineData("apples, pears, etc.", false)]
+        [InlineData("and then", false)]
+        [InlineData("", false)]
+        public void A_transferred_text_ends_a_sentence_at_a_mark_or_a_line_break_but_not_at_etc(string text, bool ends)
+        {
+            Form1 f = Window;
+            Run(() => Call(f, "check_last", text));
+            Assert.Equal(ends, Get<bool>(f, "last_character_nl"));
+        }
+
+        [Fact]
+        public void Always_Lowercase_lowers_the_first_letter_even_at_a_sentence_start()
+        {
+            Form1 f = Window;
+            Run(() => Call(f, "check_last", "A sentence."));
+            Turn(f, "alwaysLowercaseToolStripMenuItem", false);
+            Run(() => Box(f, 1).Text = "Capital kept");
+            Assert.Equal("Capital kept", Run(() => Box(f, 1).Text));
+            Turn(f, "alwaysLowercaseToolStripMenuItem", true);
+            Run(() => Box(f, 1).Text = "Capital lost");
+            Assert.Equal("capital lost", Run(() => Box(f, 1).Text));
+            Turn(f, "alwaysLowercaseToolStripMenuItem", false);
+        }
+
+        private static Held Load(Form1 f, params string[] lines)
+        {
+            File.WriteAllLines(Configuration, lines);
+            return Hold(() => Get<ToolStripMenuItem>(f, "loadConfigurationToolStripMenuItem").PerformClick());
+        }
+
+        [Fact]
+        public void Load_Configuration_reads_each_kind_of_setting()
+        {
+            Form1 f = Window;
+            object voice = Settings["voice"];
+            Held held = Load(f, "dual~True", "Theme~4", "menu_font~Serif", "Location~{X=12,Y=34}", "Size~{Width=800, Height=600}",
+                "Trans~0.5", "menu_size~14", "WindowState~Maximized", "x", "voice~not a number");
+            Assert.Equal(true, Settings["dual"]);
+            Assert.Equal(4, Settings["Theme"]);
+            Assert.Equal("Serif", Settings["menu_font"]);
+            Assert.Equal(new Point(12, 34), Settings["Location"]);
+            Assert.Equal(new Size(800, 600), Settings["Size"]);
+            Assert.Equal(0.5, Settings["Trans"]);
+            Assert.Equal(14f, Settings["menu_size"]);
+            Assert.Equal(FormWindowState.Normal, Settings["WindowState"]);
+            Assert.Equal(voice, Settings["voice"]);
+            Wait(() => held.Posts == 1);
+            Settings["dual"] = false;
+        }
+
+        [Fact]
+        public void A_line_without_a_tilde_abandons_the_whole_file_but_still_restarts()
+        {
+            Form1 f = Window;
+            Settings["Theme"] = 3;
+            File.WriteAllLines(Configuration, new[] { "Theme~4", "not a setting line" });
+            ToolStripMenuItem load = Run(() => Get<ToolStripMenuItem>(f, "loadConfigurationToolStripMenuItem"));
+            Held held = null;
+            Run(() => f.BeginInvoke((Action)(() => held = Hold(load.PerformClick))));
+            // The error is shown in a message box, which the user closes.
+            Wait(() => Application.OpenForms.Cast<Form>().Any(w => w.GetType().Name.Contains("MessageBox")));
+            Run(() => Application.OpenForms.Cast<Form>().First(w => w.GetType().Name.Contains("MessageBox")).Close());
+            Wait(() => held != null && held.Posts == 1);
+            Assert.Equal(3, Settings["Theme"]);
+        }
+
+        [Fact]
+        public void Read_speaks_the_selection_when_there_is_one()
+        {
+            Form1 f = Window;
+            string all = Path.GetTempFileName(), selection = Path.GetTempFileName();
+            foreach (string wav in new[] { all, selection })
+            {
+                Environment.SetEnvironmentVariable("SPEECH_WAV", wav);
+                Run(() =>
+                {
+                    Box(f, 1).Text = "A short part. And a much longer rest that goes on for quite a few more words.";
+                    Box(f, 1).Select(0, (wav == all) ? 0 : 13);
+                });
+                Click(f, "readAllToolStripMenuItem");
+                Wait(() => Pids("espeak-ng").Length == 0 && new FileInfo(wav).Length > 0);
+            }
+            Assert.True(new FileInfo(selection).Length * 3 < new FileInfo(all).Length);
+        }
+
+        [Fact]
+        public void Read_with_a_voice_that_is_not_installed_speaks_nothing_and_keeps_going()
+        {
+            Form1 f = Window;
+            Settings["voice"] = 100000;
+            Run(() => Box(f, 1).Text = "Nothing is said.");
+            Click(f, "readAllToolStripMenuItem");
+            Thread.Sleep(300);
+            Assert.Empty(Pids("espeak-ng"));
+            Settings["voice"] = 0;
+        }
+    }
+}
