@@ -48,10 +48,10 @@ namespace Tests
         public void Transport_keeps_the_window_open_and_dictation_after_a_sentence_end_keeps_its_capital()
         {
             Form1 f = Quick();
-            Run(() => Box(f, 1).Text = "The end.");
+            Run(() => Box(f, 1).Text = "the end.");
             TextBox target = Target();
             Click(f, "transportToolStripMenuItem");
-            Wait(() => target.Text.Contains("The end."));
+            Wait(() => target.Text.Contains("the end."));
             Assert.Equal(FormWindowState.Normal, Run(() => f.WindowState));
             Run(() => Box(f, 1).Text = "Next one");
             Assert.Equal("Next one", Run(() => Box(f, 1).Text));

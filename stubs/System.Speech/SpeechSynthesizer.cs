@@ -168,7 +168,6 @@ namespace System.Speech.Synthesis
             {
                 speaking.Remove(p);
             }
-            p.Dispose();
 
             if (context != null)
             {
