@@ -1,10 +1,8 @@
 using System;
-using System.Diagnostics;
 using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Reflection;
-using System.Runtime.InteropServices;
 using System.Threading;
 using System.Windows.Forms;
 using Dictation_speech;
@@ -68,10 +66,9 @@ namespace Tests
             Assert.Equal("we went home", Run(() => Box(f, 1).Text));
         }
 
-        private static void Speak(Form1 f, string wav)
+        private static void Speak(Form1 f)
         {
-            Environment.SetEnvironmentVariable("SPEECH_WAV", wav);
-            File.Delete(wav);
+            File.Delete(Wav);
             Run(() => Box(f, 1).Text = string.Concat(Enumerable.Repeat("This sentence is read aloud. ", 200)));
         }
 
@@ -83,15 +80,12 @@ namespace Tests
             return (pid == 0 || stat == "") ? null : stat.Split(')')[1].Trim().Substring(0, 1);
         }
 
-        [DllImport("libc")]
-        private static extern int kill(int pid, int sig);
 
         [Fact]
         public void Read_Pause_Resume_and_Stop_act_on_the_speech_and_the_microphone()
         {
             Form1 f = Window;
-            string wav = Path.GetTempFileName();
-            Speak(f, wav);
+            Speak(f);
             Click(f, "readAllToolStripMenuItem");
             Assert.Equal(DgnMicStateConstants.dgnmicOff, UserControl_speech.gDgnMic.MicState);
             Assert.NotNull(Speaking());
@@ -104,18 +98,17 @@ namespace Tests
             Click(f, "stopToolStripMenuItem");
             Wait(() => Speaking() == null);
             Assert.Equal(DgnMicStateConstants.dgnmicOn, UserControl_speech.gDgnMic.MicState);
-            Assert.True(new FileInfo(wav).Length > 0);
+            Assert.True(new FileInfo(Wav).Length > 0);
         }
 
         [Fact]
         public void Transfer_Spoken_reads_first_and_transfers_on_Confirm()
         {
             Form1 f = Quick();
-            string wav = Path.GetTempFileName();
-            Speak(f, wav);
+            Speak(f);
             Click(f, "transferSpokenToolStripMenuItem");
             Assert.Equal("Confirm", Run(() => Get<ToolStripMenuItem>(f, "transferSpokenToolStripMenuItem").Text));
-            Wait(() => File.Exists(wav) && new FileInfo(wav).Length > 0);
+            Wait(() => File.Exists(Wav) && new FileInfo(Wav).Length > 0);
             TextBox target = Target();
             Click(f, "transferSpokenToolStripMenuItem");
             Wait(() => target.Text.Contains("This sentence is read aloud."));
@@ -136,7 +129,7 @@ namespace Tests
                 rate.Value = 5;
                 All(voice.FindForm()).OfType<Button>().Single().PerformClick();
             });
-            Speak(f, Path.GetTempFileName());
+            Speak(f);
             Click(f, "readAllToolStripMenuItem");
             UserControl_speech speech = Get<UserControl_speech>(f, "speech");
             Assert.Equal(2, speech.Voice);
@@ -532,16 +525,10 @@ namespace Tests
         public void To_Notepad_opens_the_text_in_a_notepad_window()
         {
             Form1 f = Window;
-            string bin = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", "..", "stubs", "bin"));
-            Environment.SetEnvironmentVariable("PATH", bin + ":" + Environment.GetEnvironmentVariable("PATH"));
             Run(() => Box(f, 1).Text = "for notepad");
             Click(f, "toNotepadToolStripMenuItem");
             Wait(() => Pids("xedit").Any(pid => Read("/proc/" + pid + "/cmdline").Contains("Dictation Box Notepad.txt")));
             Assert.Equal("for notepad", File.ReadAllText(Path.Combine(Path.GetTempPath(), "Dictation Box Notepad.txt")));
-            foreach (int pid in Pids("xedit"))
-            {
-                kill(pid, 15);
-            }
         }
     }
 }

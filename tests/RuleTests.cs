@@ -91,19 +91,20 @@ namespace Tests
         public void Read_speaks_the_selection_when_there_is_one()
         {
             Form1 f = Window;
-            string all = Path.GetTempFileName(), selection = Path.GetTempFileName();
-            foreach (string wav in new[] { all, selection })
+            long[] spoken = new long[2];
+            foreach (int selected in new[] { 0, 13 })
             {
-                Environment.SetEnvironmentVariable("SPEECH_WAV", wav);
+                File.Delete(Wav);
                 Run(() =>
                 {
                     Box(f, 1).Text = "A short part. And a much longer rest that goes on for quite a few more words.";
-                    Box(f, 1).Select(0, (wav == all) ? 0 : 13);
+                    Box(f, 1).Select(0, selected);
                 });
                 Click(f, "readAllToolStripMenuItem");
-                Wait(() => Pids("espeak-ng").Length == 0 && new FileInfo(wav).Length > 0);
+                Wait(() => Pids("espeak-ng").Length == 0 && File.Exists(Wav) && new FileInfo(Wav).Length > 0);
+                spoken[selected == 0 ? 0 : 1] = new FileInfo(Wav).Length;
             }
-            Assert.True(new FileInfo(selection).Length * 3 < new FileInfo(all).Length);
+            Assert.True(spoken[1] * 3 < spoken[0]);
         }
 
         [Fact]

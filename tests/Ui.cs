@@ -21,6 +21,12 @@ namespace Tests
         private static Form target;
         private static bool reset;
 
+        /// <summary>
+        /// The file the speech goes to. The test command sets SPEECH_WAV (and puts stubs/bin on PATH):
+        /// changing the environment while the tests run could crash Mono.
+        /// </summary>
+        public static readonly string Wav = Environment.GetEnvironmentVariable("SPEECH_WAV");
+
         public static ApplicationSettingsBase Settings
         {
             get
