@@ -130,12 +130,18 @@ namespace WinFormsApp1
         }
 
         /// <summary>
-        /// Flips a toggle item's colour (LightGreen on, LightPink off) and returns the new state.
+        /// Flips a toggle item's colour (LightGreen on, LightPink off) and returns the new state,
+        /// which is saved under the setting's name when one is given.
         /// </summary>
-        private static bool Toggle(ToolStripMenuItem item)
+        private static bool Toggle(ToolStripMenuItem item, string setting = null)
         {
             bool on = item.BackColor != Color.LightGreen;
             item.BackColor = On_off(on);
+            if (setting != null)
+            {
+                Settings.Default[setting] = on;
+                Settings.Default.Save();
+            }
             return on;
         }
 
@@ -498,35 +504,27 @@ namespace WinFormsApp1
 
         private void exitMinimizeToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            Exit_minimize = Toggle(exitMinimizeToolStripMenuItem);
-            Settings.Default.min_exit = Exit_minimize;
-            Settings.Default.Save();
+            Exit_minimize = Toggle(exitMinimizeToolStripMenuItem, "min_exit");
         }
 
         private void alwaysLowercaseToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            Always_low = Toggle(alwaysLowercaseToolStripMenuItem);
-            Settings.Default.always_low = Always_low;
-            Settings.Default.Save();
+            Always_low = Toggle(alwaysLowercaseToolStripMenuItem, "always_low");
         }
 
         private void keepPreviousClipboardToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            keepClip = Toggle(keepPreviousClipboardToolStripMenuItem);
-            Settings.Default.keepClip = keepClip;
-            Settings.Default.Save();
+            keepClip = Toggle(keepPreviousClipboardToolStripMenuItem, "keepClip");
         }
 
         private void programmingOptionsToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            Programming = Toggle(programmingOptionsToolStripMenuItem);
+            Programming = Toggle(programmingOptionsToolStripMenuItem, "programming");
             foreach (ToolStripMenuItem item in new[] { camelToolStripMenuItem, pascalToolStripMenuItem, snakeToolStripMenuItem,
                 kebabToolStripMenuItem, completeFunctionToolStripMenuItem, completeFunctionPythonToolStripMenuItem, hTMLToolStripMenuItem })
             {
                 item.Visible = Programming;
             }
-            Settings.Default.programming = Programming;
-            Settings.Default.Save();
         }
 
         private void resetToolStripMenuItem_Click(object sender, EventArgs e)
