@@ -10,7 +10,7 @@ using static Tests.Ui;
 
 namespace Tests
 {
-    /// <summary>The rules the jobs rest on: sentence ends, the first letter, configuration files, reading.</summary>
+    /// <summary>The rules the jobs rest on: sentence ends, the first letter, configuration files, reading, the licence file.</summary>
     public class RuleTests
     {
         private static readonly string Configuration = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments), "SP_data", "Dictation Box", "DictationBoxConfiguration.txt");
@@ -45,9 +45,16 @@ namespace Tests
             Turn(f, "alwaysLowercaseToolStripMenuItem", false);
         }
 
+        /// <summary>Writes the configuration file, making its folder first as Save Configuration does.</summary>
+        private static void Write(params string[] lines)
+        {
+            Directory.CreateDirectory(Path.GetDirectoryName(Configuration));
+            File.WriteAllLines(Configuration, lines);
+        }
+
         private static Held Load(Form1 f, params string[] lines)
         {
-            File.WriteAllLines(Configuration, lines);
+            Write(lines);
             return Hold(() => Get<ToolStripMenuItem>(f, "loadConfigurationToolStripMenuItem").PerformClick());
         }
 
@@ -76,7 +83,7 @@ namespace Tests
         {
             Form1 f = Window;
             Settings["Theme"] = 3;
-            File.WriteAllLines(Configuration, new[] { "Theme~4", "not a setting line" });
+            Write("Theme~4", "not a setting line");
             ToolStripMenuItem load = Run(() => Get<ToolStripMenuItem>(f, "loadConfigurationToolStripMenuItem"));
             Held held = null;
             Run(() => f.BeginInvoke((Action)(() => held = Hold(load.PerformClick))));
@@ -117,6 +124,31 @@ namespace Tests
             Thread.Sleep(300);
             Assert.Empty(Pids("espeak-ng"));
             Settings["voice"] = 0;
+        }
+
+        [Fact]
+        public void A_licence_file_that_cannot_be_read_is_refused_as_corrupted()
+        {
+            string lic = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments), "SP2.lic");
+            File.WriteAllText(lic, "garbage");
+            try
+            {
+                Form1 f = Run(() =>
+                {
+                    var w = new Form1();
+                    w.Show();
+                    return w;
+                });
+                string corrupted = "Sorry, your license file has been corrupted.";
+                Wait(() => Get<Label>(f, "label1").Text == corrupted, 15000);
+                Assert.Equal(corrupted, Run(() => f.Text));
+                Run(f.Close);
+            }
+            finally
+            {
+                // The other tests start from "no licence found".
+                File.Delete(lic);
+            }
         }
     }
 }

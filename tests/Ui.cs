@@ -22,8 +22,7 @@ namespace Tests
         private static bool reset;
 
         /// <summary>
-        /// The file the speech goes to. The test command sets SPEECH_WAV (and puts stubs/bin on PATH):
-        /// changing the environment while the tests run could crash Mono.
+        /// The file the speech goes to. The test command sets SPEECH_WAV (and puts stubs/bin on PATH).
         /// </summary>
         public static readonly string Wav = Environment.GetEnvironmentVariable("SPEECH_WAV");
 

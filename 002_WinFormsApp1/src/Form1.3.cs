@@ -119,12 +119,12 @@ namespace WinFormsApp1
                 Byte[] buffer = ReadFile(licensePath);
                 Task.Delay(200).Wait();
                 AesEncryption myAes = new AesEncryption();
-                Byte[] key2 = Convert.FromBase64String("<AES_KEY_BASE64>");
-                byte[] iv = Convert.FromBase64String("<AES_IV_BASE64>");
 
                 
                 try 
                 {
+                    Byte[] key2 = Convert.FromBase64String("<AES_KEY_BASE64>");
+                    byte[] iv = Convert.FromBase64String("<AES_IV_BASE64>");
                     Byte[] dataToDecrypt2 = Convert.FromBase64String(Encoding.Default.GetString(buffer));
 
                     Byte[] decrypted2 = myAes.Decrypt(dataToDecrypt2, key2, iv);
