@@ -87,7 +87,10 @@ namespace Tests
             Form1 f = Window;
             Speak(f);
             Click(f, "readAllToolStripMenuItem");
+            // The speech has begun once its file is written.
+            Wait(() => File.Exists(Wav) && new FileInfo(Wav).Length > 0);
             Assert.Equal(DgnMicStateConstants.dgnmicOff, UserControl_speech.gDgnMic.MicState);
+            Assert.Equal(100, Get<UserControl_speech>(f, "speech").synthesizer.Volume);
             Assert.NotNull(Speaking());
             Click(f, "pauseToolStripMenuItem");
             Assert.Equal(DgnMicStateConstants.dgnmicOn, UserControl_speech.gDgnMic.MicState);
@@ -427,6 +430,7 @@ namespace Tests
             Button no = Find<Dictation_core.Messages, Button>();
             Run(() => All(no.FindForm()).OfType<Button>().First(b => b.Text == "No").PerformClick());
             Assert.Equal(5, Settings["Theme"]);
+            Run(() => { Box(f, 1).Text = ""; Box(f, 2).Text = "unsaved second box"; });
             Hold(() => Get<ToolStripMenuItem>(f, "loadConfigurationToolStripMenuItem").PerformClick());
             Button yes = Run(() => All(Application.OpenForms.OfType<Dictation_core.Messages>().Last()).OfType<Button>().First(b => b.Text == "Yes"));
             held = Hold(() => yes.PerformClick());

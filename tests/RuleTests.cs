@@ -94,24 +94,33 @@ namespace Tests
             Assert.Equal(3, Settings["Theme"]);
         }
 
+        /// <summary>Reads the text aloud, with its first characters selected, and gives the size of the speech.</summary>
+        private static long Spoken(Form1 f, string text, int selected = 0)
+        {
+            File.Delete(Wav);
+            Run(() =>
+            {
+                Box(f, 1).Text = text;
+                Box(f, 1).Select(0, selected);
+            });
+            Click(f, "readAllToolStripMenuItem");
+            Wait(() => Pids("espeak-ng").Length == 0 && File.Exists(Wav) && new FileInfo(Wav).Length > 0);
+            return new FileInfo(Wav).Length;
+        }
+
         [Fact]
         public void Read_speaks_the_selection_when_there_is_one()
         {
             Form1 f = Window;
-            long[] spoken = new long[2];
-            foreach (int selected in new[] { 0, 13 })
-            {
-                File.Delete(Wav);
-                Run(() =>
-                {
-                    Box(f, 1).Text = "A short part. And a much longer rest that goes on for quite a few more words.";
-                    Box(f, 1).Select(0, selected);
-                });
-                Click(f, "readAllToolStripMenuItem");
-                Wait(() => Pids("espeak-ng").Length == 0 && File.Exists(Wav) && new FileInfo(Wav).Length > 0);
-                spoken[selected == 0 ? 0 : 1] = new FileInfo(Wav).Length;
-            }
-            Assert.True(spoken[1] * 3 < spoken[0]);
+            string text = "A short part. And a much longer rest that goes on for quite a few more words.";
+            Assert.True(Spoken(f, text, 13) * 3 < Spoken(f, text));
+        }
+
+        [Fact]
+        public void Read_says_each_mark_as_a_word_of_its_own()
+        {
+            Form1 f = Window;
+            Assert.Equal(Spoken(f, "Hello comma world period"), Spoken(f, "Hello, world."));
         }
 
         [Fact]
@@ -124,6 +133,7 @@ namespace Tests
             Thread.Sleep(300);
             Assert.Empty(Pids("espeak-ng"));
             Settings["voice"] = 0;
+            Assert.Equal(DNSTools.DgnMicStateConstants.dgnmicOn, Dictation_speech.UserControl_speech.gDgnMic.MicState);
         }
 
         [Fact]

@@ -17,6 +17,10 @@ namespace Dictation_speech
             {
                 components.Dispose();
             }
+            if (disposing)
+            {
+                synthesizer.Dispose();
+            }
             base.Dispose(disposing);
         }
 

@@ -78,12 +78,12 @@ namespace Dictation_speech
       {
         // No spoken name contains a replaced mark, so the order of these replacements does not
         // change the result.
-        s= s.Replace( Environment.NewLine, "carriage return" ).Replace( ",", "comma" ).Replace( ".", "period" )
-          .Replace( "?", "question mark" ).Replace( "!", "Exclamation mark" );
+        s= s.Replace( "\n", " carriage return " ).Replace( ",", " comma " ).Replace( ".", " period " )
+          .Replace( "?", " question mark " ).Replace( "!", " Exclamation mark " );
       }
       else
       {
-        s= s.Replace( Environment.NewLine, "" );
+        s= s.Replace( "\n", " " );
       }
 
       TextToSpeech( s );
@@ -110,7 +110,7 @@ namespace Dictation_speech
         // catch below.
         synthesizer.SelectVoice(voiceList[Voice].VoiceInfo.Name);
 
-        synthesizer.Volume = 10;  // 0...100
+        synthesizer.Volume = 100;  // 0...100
         synthesizer.Rate = Rate;     // -10...10
         // Returns at once; S_SpeakCompleted turns the microphone back on when speaking ends or is
         // cancelled.
@@ -124,6 +124,8 @@ namespace Dictation_speech
           " failed when turning the microphone off. The error message is:" +
           Environment.NewLine +
           ex.Message, "Dragon® ERROR");
+        // Nothing is spoken, so SpeakCompleted never comes: the microphone goes back on here.
+        S_SpeakCompleted(this, null);
       }
 
     }

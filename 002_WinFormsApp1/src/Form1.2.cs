@@ -197,7 +197,7 @@ namespace WinFormsApp1
 
         private void loadConfigurationToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            if (richTextBox1.TextLength > 0)
+            if ((richTextBox1.TextLength > 0) || (richTextBox2.TextLength > 0))
             {
                 Messages m1 = new Messages(this);
                 m1.Set_Title("Exit");
@@ -252,7 +252,7 @@ namespace WinFormsApp1
                         // Lines of four characters or fewer are skipped, which covers blank lines.
                         if (line.Length > 4)
                         {
-                            string[] str = line.Split('~');
+                            string[] str = line.Split(new[] { '~' }, 2);
                             // Each line has the form Name~Value, as the save handler writes it.
                             // Field 0 is the setting name and field 1 is its text, and a later
                             // line with the same name overwrites an earlier one. A line longer
@@ -485,6 +485,7 @@ namespace WinFormsApp1
             {
                 installedVoices.Add(voice.VoiceInfo.Name);
             }
+            synth.Dispose();
             Dictation_Test.Form2 frm2 = new Dictation_Test.Form2(this, installedVoices);
             frm2.Show();
         }

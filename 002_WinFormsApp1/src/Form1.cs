@@ -477,7 +477,7 @@ namespace WinFormsApp1
                     Recover();
                 }
             }
-            else if (More_left == false)
+            else
             {
                 // An opacity below 0.2 is raised to full so the restored window stays visible.
                 if (original_opacity < 0.2)
@@ -746,6 +746,7 @@ namespace WinFormsApp1
                     // In paste mode selection and cut use Ctrl+A and Ctrl+X keystrokes; otherwise
                     // the control's own methods do it.
                     SendKeys.SendWait("^a");
+                    SendKeys.SendWait("^x");
                     Task.Delay(150).Wait();
                 }
                 else

@@ -11,7 +11,7 @@ using System.Threading;
 
 namespace System.Speech.Synthesis
 {
-    public class SpeechSynthesizer
+    public class SpeechSynthesizer : IDisposable
     {
         private const int SIGCONT = 18;
         private const int SIGSTOP = 19;
@@ -144,6 +144,12 @@ namespace System.Speech.Synthesis
                     // It has just exited by itself.
                 }
             }
+        }
+
+        // Ends any speech still running; nothing else is held between calls.
+        public void Dispose()
+        {
+            SpeakAsyncCancelAll();
         }
 
         private void Signal(int sig)
