@@ -7,8 +7,6 @@ namespace Dictation_speech
 
   using DNSTools;
 
-  using Microsoft.VisualBasic;
-  using static System.ComponentModel.Design.ObjectSelectorEditor;
   using System.Speech.Synthesis;
 
   public partial class UserControl_speech:UserControl

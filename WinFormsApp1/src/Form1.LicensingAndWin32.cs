@@ -5,26 +5,12 @@ using System.Diagnostics;
 using System.Drawing;
 using System.IO;
 using System.Linq;
-using System.Media;
-using System.Net.Mail;
-using System.Net.NetworkInformation;
-using System.Net.Sockets;
-using System.Numerics;
-using System.Resources;
 using System.Runtime.InteropServices;
 using System.Security.Cryptography;
-using System.Security.Policy;
 using System.Text;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using AngleSharp.Dom;
-using Microsoft.VisualBasic;
-using Microsoft.Win32;
 using sp;
-using System.Xml.Linq;
-using Dictation_Test;
-using System.Runtime;
-using System.Runtime.CompilerServices;
 
 namespace WinFormsApp1
 {

@@ -1,9 +1,5 @@
 using System.Runtime.InteropServices;
 using Dictation_Test.Properties;
-using System.Drawing.Text;
-using System.Net.NetworkInformation;
-using System.Net.Mail;
-using System.Runtime.CompilerServices;
 
 namespace WinFormsApp1
 {
