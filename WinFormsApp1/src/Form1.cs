@@ -592,11 +592,11 @@ namespace WinFormsApp1
             if (Sticky)
             {
                 WINDOWPLACEMENT w = GetPlacement(ActHandle);
-                // A minimised target is restored first with show command 9, since a minimised
-                // window cannot receive the paste.
-                if (w.showCmd.ToString().StartsWith("ShowMinimized"))
+                // A minimised target is restored first, since a minimised window cannot receive
+                // the paste.
+                if (w.showCmd == ShowWindowCommands.ShowMinimized)
                 {
-                    ShowWindow(ActHandle, 9);
+                    ShowWindow(ActHandle, ShowWindowCommands.Restore);
                 }
                 set_foreground(ActHandle);
                 Task.Delay(Delay_speed).Wait();
