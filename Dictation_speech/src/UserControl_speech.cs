@@ -68,9 +68,7 @@ namespace Dictation_speech
 
     private void doTTS(RichTextBox r)
     {
-      string s = "";
-
-      s= Get_text(r );
+      string s= Get_text(r );
 
       if (say_punctuation)
       {
@@ -198,9 +196,7 @@ namespace Dictation_speech
     }
     static async Task async_TimedMessage(string v1, string v2)
     {
-      Task delayL = Task.Delay(1500);
-
-      await delayL;
+      await Task.Delay(1500);
 
     }
     private string Get_text(RichTextBox r)

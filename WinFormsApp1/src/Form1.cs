@@ -156,8 +156,7 @@ namespace WinFormsApp1
                 {
                     // With no saved splitter position, the two boxes share the table height less
                     // 108 pixels; a 508-pixel table gives a distance of 200.
-                    int i = (tableLayoutPanel1.Height - 108) / 2;
-                    splitContainer1.SplitterDistance = i;
+                    splitContainer1.SplitterDistance = (tableLayoutPanel1.Height - 108) / 2;
                 }
                 else
                 {
@@ -213,7 +212,7 @@ namespace WinFormsApp1
                 completeFunctionPythonToolStripMenuItem.Visible = false;
                 hTMLToolStripMenuItem.Visible = false;
             }
-            my_theme = Dictation_Test.Properties.Settings.Default.Theme;
+            my_theme = Settings.Default.Theme;
             if (Settings.Default.custom)
             {
                 getCustomColors();
@@ -279,9 +278,9 @@ namespace WinFormsApp1
             {
                 // A string length is never negative, so this test always passes once GetText
                 // succeeds; the catch leaves Hold_clip empty if clipboard access throws.
-                if (Clipboard.GetText().ToString().Length >= 0)
+                if (Clipboard.GetText().Length >= 0)
                 {
-                    Hold_clip=Clipboard.GetText().ToString();
+                    Hold_clip=Clipboard.GetText();
                 }
             }
             catch (System.Exception)       
@@ -420,7 +419,7 @@ namespace WinFormsApp1
             // record whatever window comes forward.
             if (Sticky)
             {
-                if ((lastWindowHandle.Equals(IntPtr.Zero)))
+                if (lastWindowHandle.Equals(IntPtr.Zero))
                 {
                     SendKeys.SendWait("%{ESC}");
                     Task.Delay(Delay_speed).Wait();
@@ -445,14 +444,14 @@ namespace WinFormsApp1
             // The box is made almost invisible rather than hidden while text is sent, so the
             // target window takes the keystrokes.
             Opacity = 0.01;
-            if ((Active_box == 1))
+            if (Active_box == 1)
             {
                 if (richTextBox1.TextLength > 0)
                 {
                     trans(richTextBox1);
                 }
             }
-            else if ((Active_box == 2))
+            else if (Active_box == 2)
             {
                 if (richTextBox2.TextLength > 0)
                 {
@@ -547,11 +546,11 @@ namespace WinFormsApp1
                 // TopMost is raised during the transport and dropped afterwards, unlike
                 // Do_transfer which fades the window instead.
                 TopMost = true;
-                if ((Active_box == 1))
+                if (Active_box == 1)
                 {
                     trans(richTextBox1);
                 }
-                else if ((Active_box == 2))
+                else if (Active_box == 2)
                 {
                     trans(richTextBox2);
                 }
@@ -566,11 +565,11 @@ namespace WinFormsApp1
             // active box takes effect; TopMost is then cleared again.
             SetForegroundWindow(Handle);
             TopMost = true;
-            if ((Active_box == 1))
+            if (Active_box == 1)
             {
                 richTextBox1.Focus();
             }
-            else if ((Active_box == 2))
+            else if (Active_box == 2)
             {
                 richTextBox2.Focus();
             }
@@ -612,7 +611,7 @@ namespace WinFormsApp1
         private void pasteIt(bool lnl)                
         {
             switch_previous();
-            string s = Clipboard.GetText().ToString();
+            string s = Clipboard.GetText();
             if (!Send_keys)
             { SendKeys.SendWait("^v"); }
             else
@@ -697,8 +696,7 @@ namespace WinFormsApp1
                 return;
             }
             string s = r.Text;
-            bool lnl=false;
-            lnl= cutText(false,r);      // cut all text                                                  
+            bool lnl= cutText(false,r);      // cut all text                                                  
             // Waits after the cut so the clipboard holds the text before the paste is attempted.
             Task.Delay(Delay_speed).Wait();                      
             if (Clipboard.ContainsText())    // return focus then paste
@@ -727,10 +725,9 @@ namespace WinFormsApp1
                 return;
             }
             
-            string txt_orig= "";
             // The text is kept before the cut because the keystroke path types this copy, not the
             // clipboard.
-            txt_orig = r.Text;              // Keep for writing
+            string txt_orig = r.Text;              // Keep for writing
 
             check_last(txt_orig);
             
@@ -764,7 +761,7 @@ namespace WinFormsApp1
                 }
                 Task.Delay(150).Wait();
             }
-            string txt_out = Clipboard.GetText().ToString();
+            string txt_out = Clipboard.GetText();
            
             switch_previous();
             if (!Send_keys)
@@ -792,43 +789,43 @@ namespace WinFormsApp1
                         // SendKeys treats brackets and + ^ % ~ as commands, so a failing character
                         // is sent wrapped in braces as a literal; anything else becomes a question
                         // mark.
-                        if (outText[i].CompareTo(')') == 0)
+                        if (outText[i] == ')')
                         {
                             SendKeys.SendWait("{)}");
                         }
-                        else if (outText[i].CompareTo('(') == 0)
+                        else if (outText[i] == '(')
                         {
                             SendKeys.SendWait("{(}");
                         }
-                        else if (outText[i].CompareTo('}') == 0)
+                        else if (outText[i] == '}')
                         {
-                            SendKeys.SendWait("{\x7d}");
+                            SendKeys.SendWait("{}}");
                         }
-                        else if (outText[i].CompareTo('{') == 0)
+                        else if (outText[i] == '{')
                         {
                             SendKeys.SendWait("{{}");
                         }
-                        else if (outText[i].CompareTo('+') == 0)
+                        else if (outText[i] == '+')
                         {
                             SendKeys.SendWait("{+}");
                         }
-                        else if (outText[i].CompareTo('^') == 0)
+                        else if (outText[i] == '^')
                         {
                             SendKeys.SendWait("{^}");
                         }
-                        else if (outText[i].CompareTo('%') == 0)
+                        else if (outText[i] == '%')
                         {
                             SendKeys.SendWait("{%}");
                         }
-                        else if (outText[i].CompareTo('~') == 0)
+                        else if (outText[i] == '~')
                         {
                             SendKeys.SendWait("{~}");
                         }
-                        else if (outText[i].CompareTo('[')==0)
+                        else if (outText[i] == '[')
                         {
                             SendKeys.SendWait("{[}");
                         }
-                        else if (outText[i].CompareTo(']') == 0)
+                        else if (outText[i] == ']')
                         {
                             SendKeys.SendWait("{]}");
                         }
@@ -856,24 +853,24 @@ namespace WinFormsApp1
 
         public  void SetSendKeysSpeed(int s)
         {
-            Dictation_Test.Properties.Settings.Default.SendKeys_speed = s;
-            Dictation_Test.Properties.Settings.Default.Save();
+            Settings.Default.SendKeys_speed = s;
+            Settings.Default.Save();
             Color_sendkey(s);
             SendKeys_speed = s;
             main_color(my_theme);
         }
         public void SetDelaySpeed(int s)
         {
-            Dictation_Test.Properties.Settings.Default.delay_speed = s;
-            Dictation_Test.Properties.Settings.Default.Save();
+            Settings.Default.delay_speed = s;
+            Settings.Default.Save();
             Color_ad(s);
             Delay_speed = s;
             main_color(my_theme);
         }
         public void SetPDSpeed(int s)
         {
-            Dictation_Test.Properties.Settings.Default.pasting_delay = s;
-            Dictation_Test.Properties.Settings.Default.Save();
+            Settings.Default.pasting_delay = s;
+            Settings.Default.Save();
             Color_pd(s);
             Pasting_Delay = s;
             main_color(my_theme);
