@@ -189,12 +189,12 @@ namespace Dictation_speech
       }
 
     }
-    static void TimeMsg( string v1, string v2)
+    static void TimeMsg( string message, string caption)
     {
       // The task is discarded, so callers never wait for the 1.5 second delay.
-      var _ = async_TimedMessage(v1, v2);
+      var _ = async_TimedMessage(message, caption);
     }
-    static async Task async_TimedMessage(string v1, string v2)
+    static async Task async_TimedMessage(string message, string caption)
     {
       await Task.Delay(1500);
 

@@ -180,10 +180,10 @@ namespace WinFormsApp1
                     // leaves the text after '~' empty.
                     using (StreamWriter SW = new StreamWriter(backupFolderPath, false))
                     {
-                        foreach (SettingsProperty Properties in Dictation_Test.Properties.Settings.Default.Properties)
+                        foreach (SettingsProperty property in Dictation_Test.Properties.Settings.Default.Properties)
                         {
-                            SW.WriteLine(Properties.Name + "~" + Dictation_Test.Properties.Settings.Default[Properties.Name]?.ToString());
-                            Console.WriteLine(Properties.Name + "~" + Dictation_Test.Properties.Settings.Default[Properties.Name]?.ToString());
+                            SW.WriteLine(property.Name + "~" + Dictation_Test.Properties.Settings.Default[property.Name]?.ToString());
+                            Console.WriteLine(property.Name + "~" + Dictation_Test.Properties.Settings.Default[property.Name]?.ToString());
                         }
                     }
                 }
@@ -262,11 +262,11 @@ namespace WinFormsApp1
                             Dic[str[0]] = str[1];
                         }
                     }
-                    foreach (SettingsProperty Properties in Dictation_Test.Properties.Settings.Default.Properties)
+                    foreach (SettingsProperty property in Dictation_Test.Properties.Settings.Default.Properties)
                     {
                         string S;
                         // Settings absent from the file keep their current values.
-                        if (!Dic.TryGetValue(Properties.Name, out S))
+                        if (!Dic.TryGetValue(property.Name, out S))
                         {
                             continue;
                         }
@@ -277,9 +277,9 @@ namespace WinFormsApp1
                             // setting whose value is null throws here and is skipped by the inner
                             // catch, as is any value that fails to parse, so such settings keep
                             // their present value.
-                            string Test_type = Dictation_Test.Properties.Settings.Default[Properties.Name].GetType().ToString();
+                            string type_name = Dictation_Test.Properties.Settings.Default[property.Name].GetType().ToString();
 
-                            switch (Test_type)
+                            switch (type_name)
                             {
                                 case ("System.Boolean"):
                                     bool B = false;
@@ -291,14 +291,14 @@ namespace WinFormsApp1
                                         B = true;
                                     }
 
-                                    Dictation_Test.Properties.Settings.Default[Properties.Name] = B;
+                                    Dictation_Test.Properties.Settings.Default[property.Name] = B;
                                     break;
                                 case ("System.Int32"):
                                     int I = int.Parse(S);
-                                    Dictation_Test.Properties.Settings.Default[Properties.Name] = I;
+                                    Dictation_Test.Properties.Settings.Default[property.Name] = I;
                                     break;
                                 case ("System.String"):
-                                    Dictation_Test.Properties.Settings.Default[Properties.Name] = S;
+                                    Dictation_Test.Properties.Settings.Default[property.Name] = S;
                                     break;
                                 case ("System.Drawing.Point"):
                                     // Point.ToString writes "{X=10,Y=20}", which these
@@ -306,7 +306,7 @@ namespace WinFormsApp1
                                     S = S.Replace("{X=", "").Replace("Y=", "").Replace("}", "");
                                     string[] token = S.Split(',');
                                     Point P = new Point(int.Parse(token[0]), int.Parse(token[1]));
-                                    Dictation_Test.Properties.Settings.Default[Properties.Name] = P;
+                                    Dictation_Test.Properties.Settings.Default[property.Name] = P;
                                     break;
                                 case ("System.Drawing.Size"):
                                     // Size.ToString writes "{Width=800, Height=600}". The space
@@ -314,23 +314,23 @@ namespace WinFormsApp1
                                     S = S.Replace("{Width=", "").Replace(" Height=", "").Replace("}", "");
                                     string[] token1 = S.Split(',');
                                     Size s = new Size(int.Parse(token1[0]), int.Parse(token1[1]));
-                                    Dictation_Test.Properties.Settings.Default[Properties.Name] = s;
+                                    Dictation_Test.Properties.Settings.Default[property.Name] = s;
                                     break;
                                 case ("System.Double"):
                                     // Convert parses with the current culture, as ToString did
                                     // when the file was saved.
                                     double d = Convert.ToDouble(S);
-                                    Dictation_Test.Properties.Settings.Default[Properties.Name] = d;
+                                    Dictation_Test.Properties.Settings.Default[property.Name] = d;
                                     break;
                                 case ("System.Single"):
                                     float f = Convert.ToSingle(S);
-                                    Dictation_Test.Properties.Settings.Default[Properties.Name] = f;
+                                    Dictation_Test.Properties.Settings.Default[property.Name] = f;
                                     break;
                                 case ("System.Windows.Forms.FormWindowState"):
                                     // The saved window state is not used. The window is set back
                                     // to Normal and that state is stored instead.
                                     this.WindowState = FormWindowState.Normal;
-                                    Dictation_Test.Properties.Settings.Default[Properties.Name] = this.WindowState;
+                                    Dictation_Test.Properties.Settings.Default[property.Name] = this.WindowState;
                                     break;
 
                             }
@@ -743,13 +743,13 @@ namespace WinFormsApp1
         /// Watches the sticky target window and leaves sticky mode once that window is gone.
         /// </summary>
         /// <returns>Nothing.</returns>
-        private async Task async_name5()
+        private async Task async_watch_target()
         {
-            // match starts at zero. If Sticky or Running_5 is already false on entry, the loop
-            // never runs and sticky mode is still cleared below.
+            // match starts at zero. If Sticky or Watching_target is already false on entry, the
+            // loop never runs and sticky mode is still cleared below.
             IntPtr match = IntPtr.Zero;
 
-            while (Sticky && Running_5)       // always going back to for loop until lost sight of window
+            while (Sticky && Watching_target)       // always going back to for loop until lost sight of window
              {
                 
                 match = IntPtr.Zero;
@@ -765,8 +765,8 @@ namespace WinFormsApp1
                     }
                 }
                 // Only the target window vanishing clears sticky mode below. If Sticky or
-                // Running_5 turns false while the window still exists, the loop ends without
-                // resetting anything.
+                // Watching_target turns false while the window still exists, the loop ends
+                // without resetting anything.
                 if (match.Equals(IntPtr.Zero))
                 {
                     break;
@@ -796,7 +796,7 @@ namespace WinFormsApp1
             last_character_nl = true;
             // ToTitleCase follows the current culture and leaves all-capital words as they are:
             // "hello WORLD" becomes "Hello WORLD".
-            TextInfo tit = System.Threading.Thread.CurrentThread.CurrentCulture.TextInfo;
+            TextInfo textInfo = System.Threading.Thread.CurrentThread.CurrentCulture.TextInfo;
 
             if (richTextBox1.Focused)
             {    
@@ -809,7 +809,7 @@ namespace WinFormsApp1
                     length = richTextBox1.SelectionLength;
                     if (length > 0)
                     {
-                        s = tit.ToTitleCase(richTextBox1.SelectedText);
+                        s = textInfo.ToTitleCase(richTextBox1.SelectedText);
                         richTextBox1.Text = richTextBox1.Text.Remove(start, length);
                         // Assigning Text rebuilds the box as plain text, so formatting in the box
                         // is dropped.
@@ -817,7 +817,7 @@ namespace WinFormsApp1
                     }
                     else
                     {
-                        richTextBox1.Text = tit.ToTitleCase(s);
+                        richTextBox1.Text = textInfo.ToTitleCase(s);
                     }
             }
                 else
@@ -829,13 +829,13 @@ namespace WinFormsApp1
                     length = richTextBox2.SelectionLength;
                     if (length > 0)
                     {
-                        s = tit.ToTitleCase(richTextBox2.SelectedText);
+                        s = textInfo.ToTitleCase(richTextBox2.SelectedText);
                         richTextBox2.Text = richTextBox2.Text.Remove(start, length);
                         richTextBox2.Text = richTextBox2.Text.Insert(start, s);
                     }
                     else
                     {
-                        richTextBox2.Text = tit.ToTitleCase(s);
+                        richTextBox2.Text = textInfo.ToTitleCase(s);
                     }
                 }
 
@@ -852,20 +852,20 @@ namespace WinFormsApp1
         /// "Hello. World\nnew". Other line starts, "?" and "!" do not start a sentence here. On an
         /// exception the input comes back unchanged.
         /// </summary>
-        private string Normalize(string MyS)
+        private string Normalize(string text)
         {
             try
             {
-                string MetricString = MyS.ToLower();
+                string lower = text.ToLower();
 
                 Regex rex = new Regex(@"(^[a-z])|\.\s+(.)", RegexOptions.ExplicitCapture);
-                return rex.Replace(MetricString, s => s.Value.ToUpper());
+                return rex.Replace(lower, s => s.Value.ToUpper());
                 }
             catch (Exception)
             {
             }
 
-            return MyS;
+            return text;
         }
         private void normalizeSentenceToolStripMenuItem_Click(object sender, EventArgs e)
         {

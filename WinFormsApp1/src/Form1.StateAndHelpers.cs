@@ -26,7 +26,7 @@ namespace WinFormsApp1
         private int Active_box;
         private UserControl_speech speech;
         private Font Current_Font, MenuFont;
-        private string box2_font;
+        private string font_name;
         private float Font_size;
         private int my_theme;
         private double original_opacity;
@@ -40,7 +40,7 @@ namespace WinFormsApp1
         private Friendly_font ff;
         private Size Default_size;
         private bool withhold, paste, Send_keys, last_character_nl, More_left, font_strip, accept_tab, Sticky,
-            Dual, VI, HC, Session_active, Exit_minimize, keepClip, Programming, Running_5, LC, Doing_transport,
+            Dual, VI, HC, Session_active, Exit_minimize, keepClip, Programming, Watching_target, LC, Doing_transport,
             Always_low, Active_again, sameFont;
 
         [DllImport("user32.dll")]
@@ -371,12 +371,12 @@ namespace WinFormsApp1
             if (Sticky)
             {
                 Last_active(label1);
-                Running_5 = true;
-                _ = async_name5();
+                Watching_target = true;
+                _ = async_watch_target();
             }
             else
             {
-                Running_5 = false;
+                Watching_target = false;
                 lastWindowHandle = IntPtr.Zero;
                 label1.Text = "";
             }

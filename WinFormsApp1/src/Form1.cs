@@ -23,9 +23,9 @@ namespace WinFormsApp1
             {
                 Pasting_Delay = 500;
             }
-            box2_font = Settings.Default.fontStyle;
+            font_name = Settings.Default.fontStyle;
             Font_size = Settings.Default.FontSize;
-            Current_Font = new Font(box2_font, Font_size);
+            Current_Font = new Font(font_name, Font_size);
             richTextBox1.Font = Current_Font;
             richTextBox2.Font = Current_Font;
             MenuFont = new Font(Settings.Default.menu_font, Settings.Default.menu_size);
@@ -390,13 +390,13 @@ namespace WinFormsApp1
                     break;
             }
         }
-        private string GetActiveWindowTitle(bool b = true)
+        private string GetActiveWindowTitle(bool refresh = true)
         {
             System.Text.StringBuilder buff = new System.Text.StringBuilder(256);
             string me= label1.Text;
-            // When b is false the stored handle is read again without asking Windows for the
-            // current foreground window.
-            if (b)
+            // When refresh is false the stored handle is read again without asking Windows for
+            // the current foreground window.
+            if (refresh)
             {
                 ActHandle = GetForegroundWindow();
                 lastWindowHandle = ActHandle;
